@@ -38,8 +38,7 @@ namespace WebApplication1
         public void RefreshArticles()
         {
             CareersOnlineController coc = new CareersOnlineController();
-            ArticleCollection articles = new ArticleCollection();
-            articles = coc.GetTop4Articles();
+            ArticleCollection articles = coc.GetTop4Articles();
 
             foreach (Article article in articles)
             {
